@@ -1,0 +1,6 @@
+namespace MaxyGames.uNode {
+    public class MemberData {
+        public enum TargetType {
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace MaxyGames.uNode {
+    public class OdinSerializedData {
+    }
+}
