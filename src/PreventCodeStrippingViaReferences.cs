@@ -40,7 +40,7 @@ namespace OdinAOTSupport {
                 enumSerializer_MemberData_TargetType.ReadValueWeak(default(IDataReader));
                 enumSerializer_MemberData_TargetType.WriteValueWeak(default(string), default(object), default(IDataWriter));
             }
-            var oDinSerializedData = new OdinSerializedData();
+            var odinSerializedData = new OdinSerializedData();
             var reflectionFormatter_OdinSerializedData = new ReflectionFormatter<OdinSerializedData>();
             var complexTypeSerializer_OdinSerializedData = new ComplexTypeSerializer<OdinSerializedData>();
             var serializedType = new SerializedType();
